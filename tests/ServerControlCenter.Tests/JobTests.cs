@@ -9,7 +9,7 @@ namespace ServerControlCenter.Tests;
 // One test for each link that the library carries: each message goes to bytes and back, as the peers do.
 public class JobTests
 {
-    internal static S2A_REQ_SEND_LOGIC_SERVER_INFO Report(int channel) => new()
+    static S2A_REQ_SEND_LOGIC_SERVER_INFO Report(int channel) => new()
     {
         Type = ServerType.Channel,
         Status = ServerStatus.Running,
