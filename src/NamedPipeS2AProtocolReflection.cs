@@ -7,9 +7,8 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace ServerControlCenter {
 
-#region Messages
 /// <summary>
-/// Holds the reflection metadata for the five server-to-console pipe messages: the server info
+/// Holds the reflection metadata for the five server-to-agent pipe messages: the server info
 /// report with its nested CustomInfo, the echo request and the three acknowledgements.
 /// </summary>
 public static class NamedPipeS2AProtocolReflection {
@@ -86,7 +85,6 @@ public static class NamedPipeS2AProtocolReflection {
   #endregion
 
 }
-#endregion
 
 }
 
