@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace ServerControlCenter {
 
-  /// <summary>Holder for reflection information generated from Grpc_SCC2T_Protocol.proto</summary>
+  /// <summary>Holder for reflection information generated from ServerControlTool/Grpc_SCC2T_Protocol.proto</summary>
   public static class GrpcSCC2TProtocolReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Grpc_SCC2T_Protocol.proto</summary>
+    /// <summary>File descriptor for ServerControlTool/Grpc_SCC2T_Protocol.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // The message classes in this file return this descriptor's MessageTypes entries by index.
       // Those indexes follow the order of the GeneratedClrTypeInfo array below.
